@@ -116,3 +116,763 @@ public delegate void update_service_userCompletedEventHandler(object sender, upd
 /// </summary>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
 public delegate void what_is_my_ipCompletedEventHandler(object sender, what_is_my_ipCompletedEventArgs e);
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class chek_service_userCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal chek_service_userCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public bool Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((bool)(this.results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public int un_id {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[1]));
+        }
+    }
+    
+    /// <remarks/>
+    public int s_user_id {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[2]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class close_waybillCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal close_waybillCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class close_waybill_vdCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal close_waybill_vdCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class create_service_userCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal create_service_userCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public bool Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((bool)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class del_waybillCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal del_waybillCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class delete_bar_codeCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal delete_bar_codeCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class delete_car_numbersCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal delete_car_numbersCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class delete_waybill_tamplateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal delete_waybill_tamplateCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_akciz_codesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_akciz_codesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_bar_codesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_bar_codesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode bar_codes {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[1]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_buyer_waybillsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_buyer_waybillsCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_car_numbersCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_car_numbersCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode car_numbers {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[1]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_error_codesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_error_codesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_name_from_tinCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_name_from_tinCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public string Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_service_usersCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_service_usersCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_trans_typesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_trans_typesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_waybillCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_waybillCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_waybill_tamplateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_waybill_tamplateCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode waybill_tamplate {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[1]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_waybill_tamplatesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_waybill_tamplatesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode waybill_tamplates {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[1]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_waybill_typesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_waybill_typesCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_waybill_unitsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_waybill_unitsCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class get_waybillsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal get_waybillsCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class ref_waybillCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal ref_waybillCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class save_bar_codeCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal save_bar_codeCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class save_car_numbersCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal save_car_numbersCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class save_invoiceCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal save_invoiceCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public int out_inv_id {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[1]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class save_waybillCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal save_waybillCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public global::System.Xml.XmlNode Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((global::System.Xml.XmlNode)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class save_waybill_tamplateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal save_waybill_tamplateCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public int Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class send_waybil_vdCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal send_waybil_vdCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public string Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class send_waybillCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal send_waybillCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public string Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class update_service_userCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal update_service_userCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public bool Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((bool)(this.results[0]));
+        }
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class what_is_my_ipCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal what_is_my_ipCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public string Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+}
