@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using rsclient;
 namespace Faqtura
 {
     /// <summary>
