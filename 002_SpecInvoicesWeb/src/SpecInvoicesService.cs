@@ -192,12 +192,27 @@ namespace SpecInvoicesWeb {
             this.Url = "https://www.revenue.mof.ge/SpecInvoicesService/SpecInvoicesService.asmx";
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/chek_in", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool chek_in(string su, string sp, int user_id, string log_text) {
+            object[] results = this.Invoke("chek_in", new object[] {
+                        su,
+                        sp,
+                        user_id,
+                        log_text});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginchek_in(string su, string sp, int user_id, string log_text, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("chek_in", new object[] {
                         su,
                         sp,
                         user_id,
                         log_text}, callback, asyncState);
+        }
+        
+        public bool Endchek_in(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void chek_inAsync(string su, string sp, int user_id, string log_text, object userState) {
@@ -220,6 +235,50 @@ namespace SpecInvoicesWeb {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.chek_inCompleted(this, new chek_inCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/save_invoice", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool save_invoice(ref int invois_id, string p_F_SERIES, System.DateTime p_OPERATION_DT, int p_SELLER_UN_ID, int p_BUYER_UN_ID, string p_SSD_N, string p_SSAF_N, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_CALC_DATE, string p_K_SSAF_N, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_TR_ST_DATE, string p_OIL_ST_ADDRESS, string p_OIL_ST_N, string p_OIL_FN_ADDRESS, string p_OIL_FN_N, string p_TRANSPORT_TYPE, string p_TRANSPORT_MARK, string p_DRIVER_INFO, string p_CARRIER_INFO, string p_CARRIE_S_NO, int p_USER_ID, int p_S_USER_ID, int p_B_S_USER_ID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_SSD_DATE, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_SSAF_DATE, int p_PAY_TYPE, string p_SELLER_PHONE, string p_BUYER_PHONE, string p_driver_no, string p_SSAF_ALT_NUMBER, string p_SSAF_ALT_TYPE, string p_SSD_ALT_NUMBER, string p_SSD_ALT_TYPE, int p_SSAF_ALT_STATUS, int p_SSD_ALT_STATUS, int user_id, string su, string sp) {
+            object[] results = this.Invoke("save_invoice", new object[] {
+                        invois_id,
+                        p_F_SERIES,
+                        p_OPERATION_DT,
+                        p_SELLER_UN_ID,
+                        p_BUYER_UN_ID,
+                        p_SSD_N,
+                        p_SSAF_N,
+                        p_CALC_DATE,
+                        p_K_SSAF_N,
+                        p_TR_ST_DATE,
+                        p_OIL_ST_ADDRESS,
+                        p_OIL_ST_N,
+                        p_OIL_FN_ADDRESS,
+                        p_OIL_FN_N,
+                        p_TRANSPORT_TYPE,
+                        p_TRANSPORT_MARK,
+                        p_DRIVER_INFO,
+                        p_CARRIER_INFO,
+                        p_CARRIE_S_NO,
+                        p_USER_ID,
+                        p_S_USER_ID,
+                        p_B_S_USER_ID,
+                        p_SSD_DATE,
+                        p_SSAF_DATE,
+                        p_PAY_TYPE,
+                        p_SELLER_PHONE,
+                        p_BUYER_PHONE,
+                        p_driver_no,
+                        p_SSAF_ALT_NUMBER,
+                        p_SSAF_ALT_TYPE,
+                        p_SSD_ALT_NUMBER,
+                        p_SSD_ALT_TYPE,
+                        p_SSAF_ALT_STATUS,
+                        p_SSD_ALT_STATUS,
+                        user_id,
+                        su,
+                        sp});
+            invois_id = ((int)(results[1]));
+            return ((bool)(results[0]));
         }
         
         public System.IAsyncResult Beginsave_invoice(int invois_id, string p_F_SERIES, System.DateTime p_OPERATION_DT, int p_SELLER_UN_ID, int p_BUYER_UN_ID, string p_SSD_N, string p_SSAF_N, System.Nullable<System.DateTime> p_CALC_DATE, string p_K_SSAF_N, System.Nullable<System.DateTime> p_TR_ST_DATE, string p_OIL_ST_ADDRESS, string p_OIL_ST_N, string p_OIL_FN_ADDRESS, string p_OIL_FN_N, string p_TRANSPORT_TYPE, string p_TRANSPORT_MARK, string p_DRIVER_INFO, string p_CARRIER_INFO, string p_CARRIE_S_NO, int p_USER_ID, int p_S_USER_ID, int p_B_S_USER_ID, System.Nullable<System.DateTime> p_SSD_DATE, System.Nullable<System.DateTime> p_SSAF_DATE, int p_PAY_TYPE, string p_SELLER_PHONE, string p_BUYER_PHONE, string p_driver_no, string p_SSAF_ALT_NUMBER, string p_SSAF_ALT_TYPE, string p_SSD_ALT_NUMBER, string p_SSD_ALT_TYPE, int p_SSAF_ALT_STATUS, int p_SSD_ALT_STATUS, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
@@ -261,6 +320,12 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endsave_invoice(System.IAsyncResult asyncResult, ref int invois_id) {
+            object[] results = this.EndInvoke(asyncResult);
+            invois_id = ((int)(results[1]));
+            return ((bool)(results[0]));
         }
         
         public void save_invoiceAsync(int invois_id, string p_F_SERIES, System.DateTime p_OPERATION_DT, int p_SELLER_UN_ID, int p_BUYER_UN_ID, string p_SSD_N, string p_SSAF_N, System.Nullable<System.DateTime> p_CALC_DATE, string p_K_SSAF_N, System.Nullable<System.DateTime> p_TR_ST_DATE, string p_OIL_ST_ADDRESS, string p_OIL_ST_N, string p_OIL_FN_ADDRESS, string p_OIL_FN_N, string p_TRANSPORT_TYPE, string p_TRANSPORT_MARK, string p_DRIVER_INFO, string p_CARRIER_INFO, string p_CARRIE_S_NO, int p_USER_ID, int p_S_USER_ID, int p_B_S_USER_ID, System.Nullable<System.DateTime> p_SSD_DATE, System.Nullable<System.DateTime> p_SSAF_DATE, int p_PAY_TYPE, string p_SELLER_PHONE, string p_BUYER_PHONE, string p_driver_no, string p_SSAF_ALT_NUMBER, string p_SSAF_ALT_TYPE, string p_SSD_ALT_NUMBER, string p_SSD_ALT_TYPE, int p_SSAF_ALT_STATUS, int p_SSD_ALT_STATUS, int user_id, string su, string sp, object userState) {
@@ -318,6 +383,51 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/save_invoice_b", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool save_invoice_b(ref int invois_id, string p_F_SERIES, System.DateTime p_OPERATION_DT, int p_SELLER_UN_ID, int p_BUYER_UN_ID, string p_SSD_N, string p_SSAF_N, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_CALC_DATE, string p_K_SSAF_N, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_TR_ST_DATE, string p_OIL_ST_ADDRESS, string p_OIL_ST_N, string p_OIL_FN_ADDRESS, string p_OIL_FN_N, string p_TRANSPORT_TYPE, string p_TRANSPORT_MARK, string p_DRIVER_INFO, string p_CARRIER_INFO, string p_CARRIE_S_NO, int p_USER_ID, int p_S_USER_ID, int p_B_S_USER_ID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_SSD_DATE, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_SSAF_DATE, int p_PAY_TYPE, string p_SELLER_PHONE, string p_BUYER_PHONE, string p_driver_no, string p_SSAF_ALT_NUMBER, string p_SSAF_ALT_TYPE, string p_SSD_ALT_NUMBER, string p_SSD_ALT_TYPE, int p_SSAF_ALT_STATUS, int p_SSD_ALT_STATUS, int p_driver_is_geo, int user_id, string su, string sp) {
+            object[] results = this.Invoke("save_invoice_b", new object[] {
+                        invois_id,
+                        p_F_SERIES,
+                        p_OPERATION_DT,
+                        p_SELLER_UN_ID,
+                        p_BUYER_UN_ID,
+                        p_SSD_N,
+                        p_SSAF_N,
+                        p_CALC_DATE,
+                        p_K_SSAF_N,
+                        p_TR_ST_DATE,
+                        p_OIL_ST_ADDRESS,
+                        p_OIL_ST_N,
+                        p_OIL_FN_ADDRESS,
+                        p_OIL_FN_N,
+                        p_TRANSPORT_TYPE,
+                        p_TRANSPORT_MARK,
+                        p_DRIVER_INFO,
+                        p_CARRIER_INFO,
+                        p_CARRIE_S_NO,
+                        p_USER_ID,
+                        p_S_USER_ID,
+                        p_B_S_USER_ID,
+                        p_SSD_DATE,
+                        p_SSAF_DATE,
+                        p_PAY_TYPE,
+                        p_SELLER_PHONE,
+                        p_BUYER_PHONE,
+                        p_driver_no,
+                        p_SSAF_ALT_NUMBER,
+                        p_SSAF_ALT_TYPE,
+                        p_SSD_ALT_NUMBER,
+                        p_SSD_ALT_TYPE,
+                        p_SSAF_ALT_STATUS,
+                        p_SSD_ALT_STATUS,
+                        p_driver_is_geo,
+                        user_id,
+                        su,
+                        sp});
+            invois_id = ((int)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginsave_invoice_b(int invois_id, string p_F_SERIES, System.DateTime p_OPERATION_DT, int p_SELLER_UN_ID, int p_BUYER_UN_ID, string p_SSD_N, string p_SSAF_N, System.Nullable<System.DateTime> p_CALC_DATE, string p_K_SSAF_N, System.Nullable<System.DateTime> p_TR_ST_DATE, string p_OIL_ST_ADDRESS, string p_OIL_ST_N, string p_OIL_FN_ADDRESS, string p_OIL_FN_N, string p_TRANSPORT_TYPE, string p_TRANSPORT_MARK, string p_DRIVER_INFO, string p_CARRIER_INFO, string p_CARRIE_S_NO, int p_USER_ID, int p_S_USER_ID, int p_B_S_USER_ID, System.Nullable<System.DateTime> p_SSD_DATE, System.Nullable<System.DateTime> p_SSAF_DATE, int p_PAY_TYPE, string p_SELLER_PHONE, string p_BUYER_PHONE, string p_driver_no, string p_SSAF_ALT_NUMBER, string p_SSAF_ALT_TYPE, string p_SSD_ALT_NUMBER, string p_SSD_ALT_TYPE, int p_SSAF_ALT_STATUS, int p_SSD_ALT_STATUS, int p_driver_is_geo, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("save_invoice_b", new object[] {
                         invois_id,
@@ -358,6 +468,12 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endsave_invoice_b(System.IAsyncResult asyncResult, ref int invois_id) {
+            object[] results = this.EndInvoke(asyncResult);
+            invois_id = ((int)(results[1]));
+            return ((bool)(results[0]));
         }
         
         public void save_invoice_bAsync(int invois_id, string p_F_SERIES, System.DateTime p_OPERATION_DT, int p_SELLER_UN_ID, int p_BUYER_UN_ID, string p_SSD_N, string p_SSAF_N, System.Nullable<System.DateTime> p_CALC_DATE, string p_K_SSAF_N, System.Nullable<System.DateTime> p_TR_ST_DATE, string p_OIL_ST_ADDRESS, string p_OIL_ST_N, string p_OIL_FN_ADDRESS, string p_OIL_FN_N, string p_TRANSPORT_TYPE, string p_TRANSPORT_MARK, string p_DRIVER_INFO, string p_CARRIER_INFO, string p_CARRIE_S_NO, int p_USER_ID, int p_S_USER_ID, int p_B_S_USER_ID, System.Nullable<System.DateTime> p_SSD_DATE, System.Nullable<System.DateTime> p_SSAF_DATE, int p_PAY_TYPE, string p_SELLER_PHONE, string p_BUYER_PHONE, string p_driver_no, string p_SSAF_ALT_NUMBER, string p_SSAF_ALT_TYPE, string p_SSD_ALT_NUMBER, string p_SSD_ALT_TYPE, int p_SSAF_ALT_STATUS, int p_SSD_ALT_STATUS, int p_driver_is_geo, int user_id, string su, string sp, object userState) {
@@ -506,6 +622,31 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/save_invoice_desc", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool save_invoice_desc(int user_id, ref int id, string su, string sp, int p_inv_id, string p_goods, string p_g_unit, decimal p_g_number, decimal p_un_price, decimal p_drg_amount, decimal p_aqcizi_amount, int p_user_id, string p_aqcizi_id, decimal p_aqcizi_rate, decimal p_dgg_rate, decimal p_g_number_alt, int p_good_id, int p_drg_type) {
+            object[] results = this.Invoke("save_invoice_desc", new object[] {
+                        user_id,
+                        id,
+                        su,
+                        sp,
+                        p_inv_id,
+                        p_goods,
+                        p_g_unit,
+                        p_g_number,
+                        p_un_price,
+                        p_drg_amount,
+                        p_aqcizi_amount,
+                        p_user_id,
+                        p_aqcizi_id,
+                        p_aqcizi_rate,
+                        p_dgg_rate,
+                        p_g_number_alt,
+                        p_good_id,
+                        p_drg_type});
+            id = ((int)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginsave_invoice_desc(int user_id, int id, string su, string sp, int p_inv_id, string p_goods, string p_g_unit, decimal p_g_number, decimal p_un_price, decimal p_drg_amount, decimal p_aqcizi_amount, int p_user_id, string p_aqcizi_id, decimal p_aqcizi_rate, decimal p_dgg_rate, decimal p_g_number_alt, int p_good_id, int p_drg_type, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("save_invoice_desc", new object[] {
                         user_id,
@@ -526,6 +667,12 @@ namespace SpecInvoicesWeb {
                         p_g_number_alt,
                         p_good_id,
                         p_drg_type}, callback, asyncState);
+        }
+        
+        public bool Endsave_invoice_desc(System.IAsyncResult asyncResult, ref int id) {
+            object[] results = this.EndInvoke(asyncResult);
+            id = ((int)(results[1]));
+            return ((bool)(results[0]));
         }
         
         public void save_invoice_descAsync(int user_id, int id, string su, string sp, int p_inv_id, string p_goods, string p_g_unit, decimal p_g_number, decimal p_un_price, decimal p_drg_amount, decimal p_aqcizi_amount, int p_user_id, string p_aqcizi_id, decimal p_aqcizi_rate, decimal p_dgg_rate, decimal p_g_number_alt, int p_good_id, int p_drg_type, object userState) {
@@ -564,6 +711,17 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/delete_invoice_desc", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool delete_invoice_desc(int user_id, int id, int inv_id, string su, string sp) {
+            object[] results = this.Invoke("delete_invoice_desc", new object[] {
+                        user_id,
+                        id,
+                        inv_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Begindelete_invoice_desc(int user_id, int id, int inv_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("delete_invoice_desc", new object[] {
                         user_id,
@@ -571,6 +729,11 @@ namespace SpecInvoicesWeb {
                         inv_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Enddelete_invoice_desc(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void delete_invoice_descAsync(int user_id, int id, int inv_id, string su, string sp, object userState) {
@@ -596,6 +759,17 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/change_invoice_status", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool change_invoice_status(int user_id, int inv_id, int status, string su, string sp) {
+            object[] results = this.Invoke("change_invoice_status", new object[] {
+                        user_id,
+                        inv_id,
+                        status,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginchange_invoice_status(int user_id, int inv_id, int status, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("change_invoice_status", new object[] {
                         user_id,
@@ -603,6 +777,11 @@ namespace SpecInvoicesWeb {
                         status,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endchange_invoice_status(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void change_invoice_statusAsync(int user_id, int inv_id, int status, string su, string sp, object userState) {
@@ -628,6 +807,17 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/acsept_invoice_status", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool acsept_invoice_status(int user_id, int inv_id, int status, string su, string sp) {
+            object[] results = this.Invoke("acsept_invoice_status", new object[] {
+                        user_id,
+                        inv_id,
+                        status,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginacsept_invoice_status(int user_id, int inv_id, int status, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("acsept_invoice_status", new object[] {
                         user_id,
@@ -635,6 +825,11 @@ namespace SpecInvoicesWeb {
                         status,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endacsept_invoice_status(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void acsept_invoice_statusAsync(int user_id, int inv_id, int status, string su, string sp, object userState) {
@@ -660,6 +855,17 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ref_invoice_status", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ref_invoice_status(int user_id, int inv_id, string ref_text, string su, string sp) {
+            object[] results = this.Invoke("ref_invoice_status", new object[] {
+                        user_id,
+                        inv_id,
+                        ref_text,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginref_invoice_status(int user_id, int inv_id, string ref_text, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("ref_invoice_status", new object[] {
                         user_id,
@@ -667,6 +873,11 @@ namespace SpecInvoicesWeb {
                         ref_text,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endref_invoice_status(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void ref_invoice_statusAsync(int user_id, int inv_id, string ref_text, string su, string sp, object userState) {
@@ -692,6 +903,18 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/k_invoice", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool k_invoice(int user_id, int inv_id, int k_type, string su, string sp, out int k_id) {
+            object[] results = this.Invoke("k_invoice", new object[] {
+                        user_id,
+                        inv_id,
+                        k_type,
+                        su,
+                        sp});
+            k_id = ((int)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Begink_invoice(int user_id, int inv_id, int k_type, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("k_invoice", new object[] {
                         user_id,
@@ -699,6 +922,12 @@ namespace SpecInvoicesWeb {
                         k_type,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endk_invoice(System.IAsyncResult asyncResult, out int k_id) {
+            object[] results = this.EndInvoke(asyncResult);
+            k_id = ((int)(results[1]));
+            return ((bool)(results[0]));
         }
         
         public void k_invoiceAsync(int user_id, int inv_id, int k_type, string su, string sp, object userState) {
@@ -724,12 +953,29 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_makoreqtirebeli", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool get_makoreqtirebeli(int user_id, int inv_id, string su, string sp, out int k_id) {
+            object[] results = this.Invoke("get_makoreqtirebeli", new object[] {
+                        user_id,
+                        inv_id,
+                        su,
+                        sp});
+            k_id = ((int)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginget_makoreqtirebeli(int user_id, int inv_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("get_makoreqtirebeli", new object[] {
                         user_id,
                         inv_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endget_makoreqtirebeli(System.IAsyncResult asyncResult, out int k_id) {
+            object[] results = this.EndInvoke(asyncResult);
+            k_id = ((int)(results[1]));
+            return ((bool)(results[0]));
         }
         
         public void get_makoreqtirebeliAsync(int user_id, int inv_id, string su, string sp, object userState) {
@@ -1258,6 +1504,17 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/add_inv_to_decl", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool add_inv_to_decl(int user_id, int seq_num, int inv_id, string su, string sp) {
+            object[] results = this.Invoke("add_inv_to_decl", new object[] {
+                        user_id,
+                        seq_num,
+                        inv_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginadd_inv_to_decl(int user_id, int seq_num, int inv_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("add_inv_to_decl", new object[] {
                         user_id,
@@ -1265,6 +1522,11 @@ namespace SpecInvoicesWeb {
                         inv_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endadd_inv_to_decl(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void add_inv_to_declAsync(int user_id, int seq_num, int inv_id, string su, string sp, object userState) {
@@ -1290,6 +1552,21 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/save_invoice_request", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool save_invoice_request(int inv_id, int user_id, int bayer_un_id, int seller_un_id, string overhead_no, System.DateTime dt, string notes, string su, string sp) {
+            object[] results = this.Invoke("save_invoice_request", new object[] {
+                        inv_id,
+                        user_id,
+                        bayer_un_id,
+                        seller_un_id,
+                        overhead_no,
+                        dt,
+                        notes,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginsave_invoice_request(int inv_id, int user_id, int bayer_un_id, int seller_un_id, string overhead_no, System.DateTime dt, string notes, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("save_invoice_request", new object[] {
                         inv_id,
@@ -1301,6 +1578,11 @@ namespace SpecInvoicesWeb {
                         notes,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endsave_invoice_request(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void save_invoice_requestAsync(int inv_id, int user_id, int bayer_un_id, int seller_un_id, string overhead_no, System.DateTime dt, string notes, string su, string sp, object userState) {
@@ -1330,12 +1612,45 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_seller_filter_count", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool get_seller_filter_count(int un_id, int user_id, string su, string sp, out int st_0, out int st_1, out int st_4, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
+            object[] results = this.Invoke("get_seller_filter_count", new object[] {
+                        un_id,
+                        user_id,
+                        su,
+                        sp});
+            st_0 = ((int)(results[1]));
+            st_1 = ((int)(results[2]));
+            st_4 = ((int)(results[3]));
+            st_5 = ((int)(results[4]));
+            st_6 = ((int)(results[5]));
+            st_2 = ((int)(results[6]));
+            st_3 = ((int)(results[7]));
+            st_7 = ((int)(results[8]));
+            st_8 = ((int)(results[9]));
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginget_seller_filter_count(int un_id, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("get_seller_filter_count", new object[] {
                         un_id,
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endget_seller_filter_count(System.IAsyncResult asyncResult, out int st_0, out int st_1, out int st_4, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
+            object[] results = this.EndInvoke(asyncResult);
+            st_0 = ((int)(results[1]));
+            st_1 = ((int)(results[2]));
+            st_4 = ((int)(results[3]));
+            st_5 = ((int)(results[4]));
+            st_6 = ((int)(results[5]));
+            st_2 = ((int)(results[6]));
+            st_3 = ((int)(results[7]));
+            st_7 = ((int)(results[8]));
+            st_8 = ((int)(results[9]));
+            return ((bool)(results[0]));
         }
         
         public void get_seller_filter_countAsync(int un_id, int user_id, string su, string sp, object userState) {
@@ -1360,12 +1675,41 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_buyer_filter_count", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool get_buyer_filter_count(int un_id, int user_id, string su, string sp, out int st_1, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
+            object[] results = this.Invoke("get_buyer_filter_count", new object[] {
+                        un_id,
+                        user_id,
+                        su,
+                        sp});
+            st_1 = ((int)(results[1]));
+            st_5 = ((int)(results[2]));
+            st_6 = ((int)(results[3]));
+            st_2 = ((int)(results[4]));
+            st_3 = ((int)(results[5]));
+            st_7 = ((int)(results[6]));
+            st_8 = ((int)(results[7]));
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginget_buyer_filter_count(int un_id, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("get_buyer_filter_count", new object[] {
                         un_id,
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endget_buyer_filter_count(System.IAsyncResult asyncResult, out int st_1, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
+            object[] results = this.EndInvoke(asyncResult);
+            st_1 = ((int)(results[1]));
+            st_5 = ((int)(results[2]));
+            st_6 = ((int)(results[3]));
+            st_2 = ((int)(results[4]));
+            st_3 = ((int)(results[5]));
+            st_7 = ((int)(results[6]));
+            st_8 = ((int)(results[7]));
+            return ((bool)(results[0]));
         }
         
         public void get_buyer_filter_countAsync(int un_id, int user_id, string su, string sp, object userState) {
@@ -1627,11 +1971,25 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/check_spec_users", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool check_spec_users(int user_id, string su, string sp) {
+            object[] results = this.Invoke("check_spec_users", new object[] {
+                        user_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Begincheck_spec_users(int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("check_spec_users", new object[] {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endcheck_spec_users(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void check_spec_usersAsync(int user_id, string su, string sp, object userState) {
@@ -1746,6 +2104,17 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/start_transport_new", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool start_transport_new(int p_id, System.DateTime p_tr_date, int user_id, string su, string sp) {
+            object[] results = this.Invoke("start_transport_new", new object[] {
+                        p_id,
+                        p_tr_date,
+                        user_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Beginstart_transport_new(int p_id, System.DateTime p_tr_date, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("start_transport_new", new object[] {
                         p_id,
@@ -1753,6 +2122,11 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endstart_transport_new(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void start_transport_newAsync(int p_id, System.DateTime p_tr_date, int user_id, string su, string sp, object userState) {
@@ -1824,6 +2198,19 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/add_spec_invoices_ssd", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int add_spec_invoices_ssd(int p_seller_un_id, int p_inv_id, string p_ssd_n, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_ssd_date, int user_id, string su, string sp) {
+            object[] results = this.Invoke("add_spec_invoices_ssd", new object[] {
+                        p_seller_un_id,
+                        p_inv_id,
+                        p_ssd_n,
+                        p_ssd_date,
+                        user_id,
+                        su,
+                        sp});
+            return ((int)(results[0]));
+        }
+        
         public System.IAsyncResult Beginadd_spec_invoices_ssd(int p_seller_un_id, int p_inv_id, string p_ssd_n, System.Nullable<System.DateTime> p_ssd_date, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("add_spec_invoices_ssd", new object[] {
                         p_seller_un_id,
@@ -1833,6 +2220,11 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public int Endadd_spec_invoices_ssd(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((int)(results[0]));
         }
         
         public void add_spec_invoices_ssdAsync(int p_seller_un_id, int p_inv_id, string p_ssd_n, System.Nullable<System.DateTime> p_ssd_date, int user_id, string su, string sp, object userState) {
@@ -1860,6 +2252,19 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/add_spec_invoices_ssaf", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int add_spec_invoices_ssaf(int p_seller_un_id, int p_inv_id, string p_ssd_n, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> p_ssd_date, int user_id, string su, string sp) {
+            object[] results = this.Invoke("add_spec_invoices_ssaf", new object[] {
+                        p_seller_un_id,
+                        p_inv_id,
+                        p_ssd_n,
+                        p_ssd_date,
+                        user_id,
+                        su,
+                        sp});
+            return ((int)(results[0]));
+        }
+        
         public System.IAsyncResult Beginadd_spec_invoices_ssaf(int p_seller_un_id, int p_inv_id, string p_ssd_n, System.Nullable<System.DateTime> p_ssd_date, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("add_spec_invoices_ssaf", new object[] {
                         p_seller_un_id,
@@ -1869,6 +2274,11 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public int Endadd_spec_invoices_ssaf(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((int)(results[0]));
         }
         
         public void add_spec_invoices_ssafAsync(int p_seller_un_id, int p_inv_id, string p_ssd_n, System.Nullable<System.DateTime> p_ssd_date, int user_id, string su, string sp, object userState) {
@@ -1896,6 +2306,18 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/del_spec_invoices_ssd", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool del_spec_invoices_ssd(int p_seller_un_id, int p_inv_id, int p_id, int user_id, string su, string sp) {
+            object[] results = this.Invoke("del_spec_invoices_ssd", new object[] {
+                        p_seller_un_id,
+                        p_inv_id,
+                        p_id,
+                        user_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Begindel_spec_invoices_ssd(int p_seller_un_id, int p_inv_id, int p_id, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("del_spec_invoices_ssd", new object[] {
                         p_seller_un_id,
@@ -1904,6 +2326,11 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Enddel_spec_invoices_ssd(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void del_spec_invoices_ssdAsync(int p_seller_un_id, int p_inv_id, int p_id, int user_id, string su, string sp, object userState) {
@@ -1930,6 +2357,18 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/del_spec_invoices_ssaf", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool del_spec_invoices_ssaf(int p_seller_un_id, int p_inv_id, int p_id, int user_id, string su, string sp) {
+            object[] results = this.Invoke("del_spec_invoices_ssaf", new object[] {
+                        p_seller_un_id,
+                        p_inv_id,
+                        p_id,
+                        user_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Begindel_spec_invoices_ssaf(int p_seller_un_id, int p_inv_id, int p_id, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("del_spec_invoices_ssaf", new object[] {
                         p_seller_un_id,
@@ -1938,6 +2377,11 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Enddel_spec_invoices_ssaf(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void del_spec_invoices_ssafAsync(int p_seller_un_id, int p_inv_id, int p_id, int user_id, string su, string sp, object userState) {
@@ -2060,6 +2504,18 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/correct_transport_mark", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool correct_transport_mark(int p_id, int p_seller_un_id, string p_transport_mark, int user_id, string su, string sp) {
+            object[] results = this.Invoke("correct_transport_mark", new object[] {
+                        p_id,
+                        p_seller_un_id,
+                        p_transport_mark,
+                        user_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Begincorrect_transport_mark(int p_id, int p_seller_un_id, string p_transport_mark, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("correct_transport_mark", new object[] {
                         p_id,
@@ -2068,6 +2524,11 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endcorrect_transport_mark(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void correct_transport_markAsync(int p_id, int p_seller_un_id, string p_transport_mark, int user_id, string su, string sp, object userState) {
@@ -2094,6 +2555,20 @@ namespace SpecInvoicesWeb {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/correct_driver_info", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool correct_driver_info(int p_id, int p_seller_un_id, string p_driver_info, string p_driver_no, int p_driver_is_geo, int user_id, string su, string sp) {
+            object[] results = this.Invoke("correct_driver_info", new object[] {
+                        p_id,
+                        p_seller_un_id,
+                        p_driver_info,
+                        p_driver_no,
+                        p_driver_is_geo,
+                        user_id,
+                        su,
+                        sp});
+            return ((bool)(results[0]));
+        }
+        
         public System.IAsyncResult Begincorrect_driver_info(int p_id, int p_seller_un_id, string p_driver_info, string p_driver_no, int p_driver_is_geo, int user_id, string su, string sp, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("correct_driver_info", new object[] {
                         p_id,
@@ -2104,6 +2579,11 @@ namespace SpecInvoicesWeb {
                         user_id,
                         su,
                         sp}, callback, asyncState);
+        }
+        
+        public bool Endcorrect_driver_info(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void correct_driver_infoAsync(int p_id, int p_seller_un_id, string p_driver_info, string p_driver_no, int p_driver_is_geo, int user_id, string su, string sp, object userState) {
@@ -2134,6 +2614,1102 @@ namespace SpecInvoicesWeb {
         
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void chek_inCompletedEventHandler(object sender, chek_inCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class chek_inCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal chek_inCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void save_invoiceCompletedEventHandler(object sender, save_invoiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_invoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_invoiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public int invois_id {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void save_invoice_bCompletedEventHandler(object sender, save_invoice_bCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_invoice_bCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_invoice_bCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public int invois_id {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_invoiceCompletedEventHandler(object sender, get_invoiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_invoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_invoiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_invoice_descCompletedEventHandler(object sender, get_invoice_descCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_invoice_descCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_invoice_descCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void save_invoice_descCompletedEventHandler(object sender, save_invoice_descCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_invoice_descCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_invoice_descCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public int id {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void delete_invoice_descCompletedEventHandler(object sender, delete_invoice_descCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class delete_invoice_descCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal delete_invoice_descCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void change_invoice_statusCompletedEventHandler(object sender, change_invoice_statusCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class change_invoice_statusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal change_invoice_statusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void acsept_invoice_statusCompletedEventHandler(object sender, acsept_invoice_statusCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class acsept_invoice_statusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal acsept_invoice_statusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void ref_invoice_statusCompletedEventHandler(object sender, ref_invoice_statusCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ref_invoice_statusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ref_invoice_statusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void k_invoiceCompletedEventHandler(object sender, k_invoiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class k_invoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal k_invoiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public int k_id {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_makoreqtirebeliCompletedEventHandler(object sender, get_makoreqtirebeliCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_makoreqtirebeliCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_makoreqtirebeliCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public int k_id {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_seller_invoicesCompletedEventHandler(object sender, get_seller_invoicesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_seller_invoicesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_seller_invoicesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_buyer_invoicesCompletedEventHandler(object sender, get_buyer_invoicesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_buyer_invoicesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_buyer_invoicesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_buyer_invoices_wtCompletedEventHandler(object sender, get_buyer_invoices_wtCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_buyer_invoices_wtCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_buyer_invoices_wtCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_invoice_numbersCompletedEventHandler(object sender, get_invoice_numbersCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_invoice_numbersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_invoice_numbersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_invoice_tinsCompletedEventHandler(object sender, get_invoice_tinsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_invoice_tinsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_invoice_tinsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_invoice_dCompletedEventHandler(object sender, get_invoice_dCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_invoice_dCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_invoice_dCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_seller_invoices_rCompletedEventHandler(object sender, get_seller_invoices_rCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_seller_invoices_rCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_seller_invoices_rCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_buyer_invoices_rCompletedEventHandler(object sender, get_buyer_invoices_rCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_buyer_invoices_rCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_buyer_invoices_rCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void print_invoicesCompletedEventHandler(object sender, print_invoicesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class print_invoicesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal print_invoicesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void add_inv_to_declCompletedEventHandler(object sender, add_inv_to_declCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class add_inv_to_declCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal add_inv_to_declCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void save_invoice_requestCompletedEventHandler(object sender, save_invoice_requestCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_invoice_requestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_invoice_requestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_seller_filter_countCompletedEventHandler(object sender, get_seller_filter_countCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_seller_filter_countCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_seller_filter_countCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public int st_0 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+        
+        public int st_1 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[2]));
+            }
+        }
+        
+        public int st_4 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[3]));
+            }
+        }
+        
+        public int st_5 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[4]));
+            }
+        }
+        
+        public int st_6 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[5]));
+            }
+        }
+        
+        public int st_2 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[6]));
+            }
+        }
+        
+        public int st_3 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[7]));
+            }
+        }
+        
+        public int st_7 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[8]));
+            }
+        }
+        
+        public int st_8 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[9]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_buyer_filter_countCompletedEventHandler(object sender, get_buyer_filter_countCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_buyer_filter_countCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_buyer_filter_countCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public int st_1 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+        
+        public int st_5 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[2]));
+            }
+        }
+        
+        public int st_6 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[3]));
+            }
+        }
+        
+        public int st_2 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[4]));
+            }
+        }
+        
+        public int st_3 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[5]));
+            }
+        }
+        
+        public int st_7 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[6]));
+            }
+        }
+        
+        public int st_8 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[7]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_v_org_objects_by_un_idCompletedEventHandler(object sender, get_v_org_objects_by_un_idCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_v_org_objects_by_un_idCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_v_org_objects_by_un_idCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_rs_org_objectsCompletedEventHandler(object sender, get_rs_org_objectsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_rs_org_objectsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_rs_org_objectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_v_org_object_addressCompletedEventHandler(object sender, get_v_org_object_addressCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_v_org_object_addressCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_v_org_object_addressCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_spec_productsCompletedEventHandler(object sender, get_spec_productsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_spec_productsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_spec_productsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_spec_product_by_idCompletedEventHandler(object sender, get_spec_product_by_idCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_spec_product_by_idCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_spec_product_by_idCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void check_spec_usersCompletedEventHandler(object sender, check_spec_usersCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class check_spec_usersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal check_spec_usersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_piradi_nomeriCompletedEventHandler(object sender, get_piradi_nomeriCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_piradi_nomeriCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_piradi_nomeriCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void start_transportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void start_transport_newCompletedEventHandler(object sender, start_transport_newCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class start_transport_newCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal start_transport_newCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void gauqmebis_mizeziCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void add_spec_invoices_ssdCompletedEventHandler(object sender, add_spec_invoices_ssdCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class add_spec_invoices_ssdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal add_spec_invoices_ssdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void add_spec_invoices_ssafCompletedEventHandler(object sender, add_spec_invoices_ssafCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class add_spec_invoices_ssafCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal add_spec_invoices_ssafCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void del_spec_invoices_ssdCompletedEventHandler(object sender, del_spec_invoices_ssdCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class del_spec_invoices_ssdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal del_spec_invoices_ssdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void del_spec_invoices_ssafCompletedEventHandler(object sender, del_spec_invoices_ssafCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class del_spec_invoices_ssafCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal del_spec_invoices_ssafCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_spec_ssdsCompletedEventHandler(object sender, get_spec_ssdsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_spec_ssdsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_spec_ssdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void get_spec_ssafsCompletedEventHandler(object sender, get_spec_ssafsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_spec_ssafsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_spec_ssafsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void correct_transport_markCompletedEventHandler(object sender, correct_transport_markCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class correct_transport_markCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal correct_transport_markCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void correct_driver_infoCompletedEventHandler(object sender, correct_driver_infoCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class correct_driver_infoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal correct_driver_infoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
         }
     }
 }
