@@ -300,7 +300,7 @@ namespace Zeddebuli
 		public int Test_get_waybill_templates(
 											string su,
 											string sp,
-											XmlNode waybill_templates)
+											ref XmlNode waybill_templates)
 		{
 			int s1 = ntServer.get_waybill_tamplates(su, sp, ref waybill_templates);
 			return s1;
@@ -310,7 +310,7 @@ namespace Zeddebuli
 											string su,
 											string sp,
 											int id,
-											XmlNode waybill_template)
+											ref XmlNode waybill_template)
 		{
 			int s1 = ntServer.get_waybill_tamplate(su, sp, id, ref waybill_template);
 			return s1;
@@ -352,7 +352,7 @@ namespace Zeddebuli
 											string su,
 											string sp,
 											string bar_code,
-											XmlNode bar_codes)
+											ref XmlNode bar_codes)
 		{
 			int s1 = ntServer.get_bar_codes( su, sp, bar_code, ref bar_codes);
 			return s1;
@@ -380,7 +380,7 @@ namespace Zeddebuli
 		public int Test_get_car_numbers(
 											string su,
 											string sp,
-											XmlNode car_number)
+											ref XmlNode car_number)
 		{
 			int s1 = ntServer.get_car_numbers( su, sp, ref car_number);
 			return s1;
