@@ -51,6 +51,30 @@ public static class Store {
         return Users.FirstOrDefault(u => u.Name == su && u.Password == sp);
     }
 
+    /// <summary>The main user user_name adds a service user su of its taxpayer.</summary>
+    public static bool AddServiceUser(string user_name, string user_password, string ip, string notes, string su, string sp) {
+        User main = Check(user_name, user_password);
+        if (main == null || !main.Main || string.IsNullOrEmpty(su) || Users.Any(x => x.Name == su)) return false;
+        Users.Add(new User { Id = NewId(), UnId = main.UnId, Name = su, Password = sp, Ip = ip, Notes = notes });
+        return true;
+    }
+
+    /// <summary>The main user user_name changes its taxpayer's service user su.</summary>
+    public static bool UpdateServiceUser(string user_name, string user_password, string ip, string notes, string su, string sp) {
+        User s = ServiceUsers(user_name, user_password).FirstOrDefault(x => x.Name == su);
+        if (s == null) return false;
+        s.Password = sp;
+        s.Ip = ip;
+        s.Notes = notes;
+        return true;
+    }
+
+    /// <summary>The service users of the main user's taxpayer.</summary>
+    public static IEnumerable<User> ServiceUsers(string user_name, string user_password) {
+        User main = Check(user_name, user_password);
+        return Users.Where(x => main != null && main.Main && x.UnId == main.UnId && !x.Main);
+    }
+
     /// <summary>The rows of one kind in the data file.</summary>
     public static IEnumerable<XmlElement> Known(string kind) {
         return Data.DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.Name == kind);

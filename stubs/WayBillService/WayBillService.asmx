@@ -121,30 +121,19 @@ public class WayBills : WebService {
 
     [WebMethod]
     public bool create_service_user(string user_name, string user_password, string ip, string name, string su, string sp) {
-        User main = Store.Check(user_name, user_password);
-        if (main == null || string.IsNullOrEmpty(su) || Store.Users.Any(x => x.Name == su)) return false;
-        Store.Users.Add(new User { Id = Store.NewId(), UnId = main.UnId, Name = su, Password = sp, Ip = ip, Notes = name });
-        return true;
+        return Store.AddServiceUser(user_name, user_password, ip, name, su, sp);
     }
 
     [WebMethod]
     public bool update_service_user(string user_name, string user_password, string ip, string name, string su, string sp) {
-        User main = Store.Check(user_name, user_password);
-        User s = main == null ? null : Store.Users.FirstOrDefault(x => x.Name == su && x.UnId == main.UnId && !x.Main);
-        if (s == null) return false;
-        s.Password = sp;
-        s.Ip = ip;
-        s.Notes = name;
-        return true;
+        return Store.UpdateServiceUser(user_name, user_password, ip, name, su, sp);
     }
 
     [WebMethod]
     public XmlNode get_service_users(string user_name, string user_password) {
-        User main = Store.Check(user_name, user_password);
         XmlElement list = doc.CreateElement("ServiceUsers");
-        if (main != null)
-            foreach (User s in Store.Users.Where(x => x.UnId == main.UnId && !x.Main))
-                list.AppendChild(Element("ServiceUser", "ID", s.Id, "USER_NAME", s.Name, "UN_ID", s.UnId, "IP", s.Ip, "NAME", s.Notes));
+        foreach (User s in Store.ServiceUsers(user_name, user_password))
+            list.AppendChild(Element("ServiceUser", "ID", s.Id, "USER_NAME", s.Name, "UN_ID", s.UnId, "IP", s.Ip, "NAME", s.Notes));
         return list;
     }
 
