@@ -141,7 +141,12 @@ public class InvoiceBook {
     public DataTable Print(string su, string sp, int inv_id) {
         Dictionary<string, object> inv = Invoice(su, sp, inv_id, null);
         if (inv == null) return Store.Table("print", Lines.Values.Take(0));
-        return Store.Table("print", Lines.Values.Where(l => Is(l, "INV_ID", inv_id)).Select(l => inv.Concat(l.Where(f => f.Key != "ID" && f.Key != "INV_ID")).Concat(new[] { new KeyValuePair<string, object>("LINE_ID", l["ID"]) }).ToDictionary(f => f.Key, f => f.Value)));
+        return Store.Table("print", Lines.Values.Where(l => Is(l, "INV_ID", inv_id)).Select(l => {
+            var row = new Dictionary<string, object>(inv);
+            foreach (var f in l.Where(f => f.Key != "ID" && f.Key != "INV_ID")) row[f.Key] = f.Value;
+            row["LINE_ID"] = l["ID"];
+            return row;
+        }));
     }
 
     /// <summary>Attaches the invoice to one of the caller's declarations, on the caller's side.</summary>
