@@ -160,10 +160,26 @@ public class InvoiceBook {
     }
 
     /// <summary>The counts of the taxpayer's invoices in each of the statuses, in their order.</summary>
-    public bool Counts(string su, string sp, bool seller, int un_id, int[] statuses, out int[] counts) {
+    int[] Counts(string su, string sp, bool seller, int un_id, params int[] statuses) {
         var mine = Of(su, sp, seller, un_id).ToList();
-        counts = statuses.Select(s => mine.Count(i => Convert.ToInt32(i["STATUS"]) == s)).ToArray();
-        return Store.Check(su, sp) != null && Store.Check(su, sp).UnId == un_id;
+        return statuses.Select(s => mine.Count(i => Convert.ToInt32(i["STATUS"]) == s)).ToArray();
+    }
+
+    bool Mine(string su, string sp, int un_id) {
+        User u = Store.Check(su, sp);
+        return u != null && u.UnId == un_id;
+    }
+
+    public bool SellerCounts(string su, string sp, int un_id, out int st_0, out int st_1, out int st_4, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
+        int[] n = Counts(su, sp, true, un_id, 0, 1, 4, 5, 6, 2, 3, 7, 8);
+        st_0 = n[0]; st_1 = n[1]; st_4 = n[2]; st_5 = n[3]; st_6 = n[4]; st_2 = n[5]; st_3 = n[6]; st_7 = n[7]; st_8 = n[8];
+        return Mine(su, sp, un_id);
+    }
+
+    public bool BuyerCounts(string su, string sp, int un_id, out int st_1, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
+        int[] n = Counts(su, sp, false, un_id, 1, 5, 6, 2, 3, 7, 8);
+        st_1 = n[0]; st_5 = n[1]; st_6 = n[2]; st_2 = n[3]; st_3 = n[4]; st_7 = n[5]; st_8 = n[6];
+        return Mine(su, sp, un_id);
     }
 
     /// <summary>The buyer asks the seller for an invoice: a new request when inv_id is 0, else a change of it.</summary>

@@ -84,6 +84,14 @@ public static class Store {
         return Known("taxpayer").FirstOrDefault(t => t.GetAttribute(attribute) == Convert.ToString(value, CultureInfo.InvariantCulture));
     }
 
+    /// <summary>The TIN of the taxpayer un_id, with its name in name; "" for an unknown user or taxpayer.</summary>
+    public static string TinOf(string su, string sp, int un_id, ref string name) {
+        XmlElement t = Taxpayer("un_id", un_id);
+        if (Check(su, sp) == null || t == null) return "";
+        name = t.GetAttribute("name");
+        return t.GetAttribute("tin");
+    }
+
     public static string CallerIp() {
         return HttpContext.Current.Request.UserHostAddress;
     }

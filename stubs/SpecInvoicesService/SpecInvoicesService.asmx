@@ -156,18 +156,12 @@ public class SpecInvoicesService : WebService {
 
     [WebMethod]
     public bool get_seller_filter_count(int un_id, int user_id, string su, string sp, out int st_0, out int st_1, out int st_4, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
-        int[] n;
-        bool ok = book.Counts(su, sp, true, un_id, new[] { 0, 1, 4, 5, 6, 2, 3, 7, 8 }, out n);
-        st_0 = n[0]; st_1 = n[1]; st_4 = n[2]; st_5 = n[3]; st_6 = n[4]; st_2 = n[5]; st_3 = n[6]; st_7 = n[7]; st_8 = n[8];
-        return ok;
+        return book.SellerCounts(su, sp, un_id, out st_0, out st_1, out st_4, out st_5, out st_6, out st_2, out st_3, out st_7, out st_8);
     }
 
     [WebMethod]
     public bool get_buyer_filter_count(int un_id, int user_id, string su, string sp, out int st_1, out int st_5, out int st_6, out int st_2, out int st_3, out int st_7, out int st_8) {
-        int[] n;
-        bool ok = book.Counts(su, sp, false, un_id, new[] { 1, 5, 6, 2, 3, 7, 8 }, out n);
-        st_1 = n[0]; st_5 = n[1]; st_6 = n[2]; st_2 = n[3]; st_3 = n[4]; st_7 = n[5]; st_8 = n[6];
-        return ok;
+        return book.BuyerCounts(su, sp, un_id, out st_1, out st_5, out st_6, out st_2, out st_3, out st_7, out st_8);
     }
 
     static IEnumerable<XmlElement> Objects(string su, string sp, Func<XmlElement, bool> which) {

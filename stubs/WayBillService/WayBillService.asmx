@@ -428,10 +428,7 @@ public class WayBills : WebService {
 
     [WebMethod]
     public string get_tin_from_un_id(string su, string sp, int un_id, ref string name) {
-        XmlElement t = Store.Taxpayer("un_id", un_id);
-        if (Store.Check(su, sp) == null || t == null) return "";
-        name = t.GetAttribute("name");
-        return t.GetAttribute("tin");
+        return Store.TinOf(su, sp, un_id, ref name);
     }
 
     [WebMethod]

@@ -132,10 +132,7 @@ public class NtosService : WebService {
 
     [WebMethod]
     public string get_tin_from_un_id(int user_id, int un_id, string su, string sp, ref string name) {
-        XmlElement t = Store.Taxpayer("un_id", un_id);
-        if (Store.Check(su, sp) == null || t == null) return "";
-        name = t.GetAttribute("name");
-        return t.GetAttribute("tin");
+        return Store.TinOf(su, sp, un_id, ref name);
     }
 
     [WebMethod]
@@ -277,18 +274,12 @@ public class NtosService : WebService {
 
     [WebMethod]
     public bool get_seller_filter_count(int un_id, int user_id, string su, string sp, ref int st_0, ref int st_1, ref int st_4, ref int st_5, ref int st_6, ref int st_2, ref int st_3, ref int st_7, ref int st_8) {
-        int[] n;
-        bool ok = book.Counts(su, sp, true, un_id, new[] { 0, 1, 4, 5, 6, 2, 3, 7, 8 }, out n);
-        st_0 = n[0]; st_1 = n[1]; st_4 = n[2]; st_5 = n[3]; st_6 = n[4]; st_2 = n[5]; st_3 = n[6]; st_7 = n[7]; st_8 = n[8];
-        return ok;
+        return book.SellerCounts(su, sp, un_id, out st_0, out st_1, out st_4, out st_5, out st_6, out st_2, out st_3, out st_7, out st_8);
     }
 
     [WebMethod]
     public bool get_buyer_filter_count(int un_id, int user_id, string su, string sp, ref int st_1, ref int st_5, ref int st_6, ref int st_2, ref int st_3, ref int st_7, ref int st_8) {
-        int[] n;
-        bool ok = book.Counts(su, sp, false, un_id, new[] { 1, 5, 6, 2, 3, 7, 8 }, out n);
-        st_1 = n[0]; st_5 = n[1]; st_6 = n[2]; st_2 = n[3]; st_3 = n[4]; st_7 = n[5]; st_8 = n[6];
-        return ok;
+        return book.BuyerCounts(su, sp, un_id, out st_1, out st_5, out st_6, out st_2, out st_3, out st_7, out st_8);
     }
 
     [WebMethod]
