@@ -99,8 +99,7 @@ public class InvoiceBook {
     }
 
     IEnumerable<Dictionary<string, object>> Of(string su, string sp, bool seller, int un_id) {
-        User u = Store.Check(su, sp);
-        if (u == null || u.UnId != un_id) return Enumerable.Empty<Dictionary<string, object>>();
+        if (!Mine(su, sp, un_id)) return Enumerable.Empty<Dictionary<string, object>>();
         return Invoices.Values.Where(i => Is(i, seller ? "SELLER_UN_ID" : "BUYER_UN_ID", un_id));
     }
 
@@ -108,17 +107,12 @@ public class InvoiceBook {
         return date is DateTime && (DateTime)date >= start && (DateTime)date <= end;
     }
 
-    static string Tin(object unId) {
-        var t = Store.Taxpayer("un_id", unId);
-        return t == null ? "" : t.GetAttribute("tin");
-    }
-
     /// <summary>The seller's or buyer's invoices registered within s_dt..e_dt and made within op_s_dt..op_e_dt,
     /// whose number contains invoice_no, whose other side's TIN is sa_ident_no, with a line whose goods
     /// contain desc, in the declaration doc_mos_nom (an empty filter matches all).</summary>
     public DataTable List(string su, string sp, bool seller, int un_id, DateTime s_dt, DateTime e_dt, DateTime op_s_dt, DateTime op_e_dt, string invoice_no, string sa_ident_no, string desc, string doc_mos_nom, Func<Dictionary<string, object>, bool> also) {
         return Store.Table("invoices", Of(su, sp, seller, un_id).Where(i => Within(i["REG_DT"], s_dt, e_dt) && Within(i["OPERATION_DT"], op_s_dt, op_e_dt)
-            && Store.Contains(Number(i), invoice_no) && (string.IsNullOrEmpty(sa_ident_no) || Tin(i[seller ? "BUYER_UN_ID" : "SELLER_UN_ID"]) == sa_ident_no)
+            && Store.Contains(Number(i), invoice_no) && (string.IsNullOrEmpty(sa_ident_no) || Store.Tin(i[seller ? "BUYER_UN_ID" : "SELLER_UN_ID"]) == sa_ident_no)
             && (string.IsNullOrEmpty(desc) || Lines.Values.Any(l => Is(l, "INV_ID", (int)i["ID"]) && Store.Contains((string)l["GOODS"], desc)))
             && (string.IsNullOrEmpty(doc_mos_nom) || (string)i[seller ? "SEQ_NUM_S" : "SEQ_NUM_B"] == doc_mos_nom) && (also == null || also(i))));
     }
@@ -133,7 +127,7 @@ public class InvoiceBook {
 
     /// <summary>At most count distinct values, of the taxpayer's invoices as seller, that start with text.</summary>
     public DataTable Starting(string su, string sp, int un_id, string column, string text, int count) {
-        return Store.Table("values", Of(su, sp, true, un_id).Select(i => column == "INVOICE_NO" ? Number(i) : column == "SA_IDENT_NO" ? Tin(i["BUYER_UN_ID"]) : ((DateTime)i["OPERATION_DT"]).ToString("yyyy-MM-dd")).Where(v => v.StartsWith(text ?? "")).Distinct().Take(count)
+        return Store.Table("values", Of(su, sp, true, un_id).Select(i => column == "INVOICE_NO" ? Number(i) : column == "SA_IDENT_NO" ? Store.Tin(i["BUYER_UN_ID"]) : ((DateTime)i["OPERATION_DT"]).ToString("yyyy-MM-dd")).Where(v => v.StartsWith(text ?? "")).Distinct().Take(count)
             .Select(v => new Dictionary<string, object> { { column, v } }));
     }
 
@@ -204,7 +198,7 @@ public class InvoiceBook {
     }
 
     public DataTable RequestsOf(string su, string sp, string side, int un_id) {
-        User u = Store.Check(su, sp);
-        return Store.Table("requests", Requests.Values.Where(r => u != null && u.UnId == un_id && Is(r, side, un_id)));
+        bool mine = Mine(su, sp, un_id);
+        return Store.Table("requests", Requests.Values.Where(r => mine && Is(r, side, un_id)));
     }
 }

@@ -80,8 +80,19 @@ public static class Store {
         return Data.DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.Name == kind);
     }
 
+    /// <summary>The rows of one kind in the data file, or none when su/sp is no known user.</summary>
+    public static IEnumerable<XmlElement> Known(string su, string sp, string kind) {
+        return Check(su, sp) == null ? Enumerable.Empty<XmlElement>() : Known(kind);
+    }
+
     public static XmlElement Taxpayer(string attribute, object value) {
         return Known("taxpayer").FirstOrDefault(t => t.GetAttribute(attribute) == Convert.ToString(value, CultureInfo.InvariantCulture));
+    }
+
+    /// <summary>The TIN of the taxpayer un_id, or "" for an unknown taxpayer.</summary>
+    public static string Tin(object un_id) {
+        XmlElement t = Taxpayer("un_id", un_id);
+        return t == null ? "" : t.GetAttribute("tin");
     }
 
     /// <summary>The TIN of the taxpayer un_id, with its name in name; "" for an unknown user or taxpayer.</summary>

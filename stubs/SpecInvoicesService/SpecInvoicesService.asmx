@@ -164,32 +164,26 @@ public class SpecInvoicesService : WebService {
         return book.BuyerCounts(su, sp, un_id, out st_1, out st_5, out st_6, out st_2, out st_3, out st_7, out st_8);
     }
 
-    static IEnumerable<XmlElement> Objects(string su, string sp, Func<XmlElement, bool> which) {
-        bool known = Store.Check(su, sp) != null;
-        return Store.Known("org_object").Where(o => known && which(o));
-    }
-
     [WebMethod]
     public DataTable get_v_org_objects_by_un_id(int p_un_id, int user_id, string p_series, string su, string sp) {
-        return Store.Table("org_objects", Objects(su, sp, o => o.GetAttribute("un_id") == p_un_id.ToString() && (string.IsNullOrEmpty(p_series) || o.GetAttribute("series") == p_series)));
+        return Store.Table("org_objects", Store.Known(su, sp, "org_object").Where(o => o.GetAttribute("un_id") == p_un_id.ToString() && (string.IsNullOrEmpty(p_series) || o.GetAttribute("series") == p_series)));
     }
 
     /// <summary>The organisation objects of the caller's taxpayer.</summary>
     [WebMethod]
     public DataTable get_rs_org_objects(int user_id, string su, string sp) {
         User u = Store.Check(su, sp);
-        return Store.Table("org_objects", Objects(su, sp, o => o.GetAttribute("un_id") == u.UnId.ToString()));
+        return Store.Table("org_objects", Store.Known(su, sp, "org_object").Where(o => o.GetAttribute("un_id") == u.UnId.ToString()));
     }
 
     [WebMethod]
     public string get_v_org_object_address(string p_ob_ident_no, int user_id, string su, string sp) {
-        XmlElement o = Objects(su, sp, x => x.GetAttribute("ident_no") == p_ob_ident_no).FirstOrDefault();
+        XmlElement o = Store.Known(su, sp, "org_object").FirstOrDefault(x => x.GetAttribute("ident_no") == p_ob_ident_no);
         return o == null ? "" : o.GetAttribute("address");
     }
 
     static IEnumerable<XmlElement> Products(string su, string sp, int p_un_id, string p_series) {
-        bool known = Store.Check(su, sp) != null;
-        return Store.Known("spec_product").Where(p => known && p.GetAttribute("un_id") == p_un_id.ToString() && (string.IsNullOrEmpty(p_series) || p.GetAttribute("series") == p_series));
+        return Store.Known(su, sp, "spec_product").Where(p => p.GetAttribute("un_id") == p_un_id.ToString() && (string.IsNullOrEmpty(p_series) || p.GetAttribute("series") == p_series));
     }
 
     [WebMethod]
@@ -209,7 +203,7 @@ public class SpecInvoicesService : WebService {
 
     [WebMethod]
     public string get_piradi_nomeri(string p_pirnom, int user_id, string su, string sp) {
-        XmlElement p = Store.Known("person").FirstOrDefault(x => Store.Check(su, sp) != null && x.GetAttribute("pirnom") == p_pirnom);
+        XmlElement p = Store.Known(su, sp, "person").FirstOrDefault(x => x.GetAttribute("pirnom") == p_pirnom);
         return p == null ? "" : p.GetAttribute("name");
     }
 

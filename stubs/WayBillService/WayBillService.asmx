@@ -50,16 +50,12 @@ public class WayBills : WebService {
         return int.Parse(Field(w, "STATUS"));
     }
 
-    static string Tin(User u) {
-        return Store.Taxpayer("un_id", u.UnId).GetAttribute("tin");
-    }
-
     static bool IsSeller(User u, XmlElement w) {
         return Field(w, "SELER_UN_ID") == Text(u.UnId);
     }
 
     static bool IsBuyer(User u, XmlElement w) {
-        return Field(w, "BUYER_TIN") == Tin(u);
+        return Field(w, "BUYER_TIN") == Store.Tin(u.UnId);
     }
 
     /// <summary>The caller's waybill: 0 and the waybill, or an error code.</summary>
@@ -88,7 +84,7 @@ public class WayBills : WebService {
 
     static List<XmlElement> Select(User u, bool seller, string itypes, string tin, string statuses, string car_number, DateTime? begin_date_s, DateTime? begin_date_e, DateTime? create_date_s, DateTime? create_date_e, string driver_tin, DateTime? delivery_date_s, DateTime? delivery_date_e, decimal? full_amount, string waybill_number, DateTime? close_date_s, DateTime? close_date_e, string s_user_ids, string comment) {
         if (u == null) return new List<XmlElement>();
-        return waybills.Values.Where(w => (seller ? IsSeller(u, w) && Equal(tin, Field(w, "BUYER_TIN")) : IsBuyer(u, w) && Equal(tin, Store.Taxpayer("un_id", Field(w, "SELER_UN_ID")).GetAttribute("tin")))
+        return waybills.Values.Where(w => (seller ? IsSeller(u, w) && Equal(tin, Field(w, "BUYER_TIN")) : IsBuyer(u, w) && Equal(tin, Store.Tin(Field(w, "SELER_UN_ID"))))
             && InList(itypes, Field(w, "TYPE")) && InList(statuses, Field(w, "STATUS")) && Equal(car_number, Field(w, "CAR_NUMBER"))
             && InRange(begin_date_s, begin_date_e, Field(w, "BEGIN_DATE")) && InRange(create_date_s, create_date_e, Field(w, "CREATE_DATE"))
             && Equal(driver_tin, Field(w, "DRIVER_TIN")) && InRange(delivery_date_s, delivery_date_e, Field(w, "DELIVERY_DATE"))
@@ -148,13 +144,11 @@ public class WayBills : WebService {
 
     [WebMethod]
     public XmlNode get_akciz_codes(string su, string sp, string s_text) {
-        bool known = Store.Check(su, sp) != null;
-        return Store.List("AKCIZ_CODES", "AKCIZ_CODE", Store.Known("akciz").Where(a => known && Store.Contains(a.GetAttribute("text"), s_text)));
+        return Store.List("AKCIZ_CODES", "AKCIZ_CODE", Store.Known(su, sp, "akciz").Where(a => Store.Contains(a.GetAttribute("text"), s_text)));
     }
 
     XmlNode Reference(string su, string sp, string name, string item, string kind) {
-        bool known = Store.Check(su, sp) != null;
-        return Store.List(name, item, Store.Known(kind).Where(x => known));
+        return Store.List(name, item, Store.Known(su, sp, kind));
     }
 
     [WebMethod]

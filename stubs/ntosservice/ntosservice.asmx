@@ -215,8 +215,7 @@ public class NtosService : WebService {
 
     [WebMethod]
     public DataTable get_akciz(string s_text, int user_id, string su, string sp) {
-        bool known = Store.Check(su, sp) != null;
-        return Store.Table("akciz", Store.Known("akciz").Where(a => known && Store.Contains(a.GetAttribute("text"), s_text)));
+        return Store.Table("akciz", Store.Known(su, sp, "akciz").Where(a => Store.Contains(a.GetAttribute("text"), s_text)));
     }
 
     [WebMethod]
