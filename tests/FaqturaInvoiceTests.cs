@@ -8,7 +8,7 @@ using rsclient;
 
 namespace Tests
 {
-    /// <summary>The invoice jobs of 001_Faqtura: ClassA and the rsclient.NtosService proxy, against the stand-in.</summary>
+    /// <summary>The invoice jobs of Faqtura: ClassA and the rsclient.NtosService proxy, against the stand-in.</summary>
     public class FaqturaInvoiceTests
     {
         static readonly DateTime Start = DateTime.Today.AddYears(-1), End = DateTime.Today.AddDays(2);

@@ -7,7 +7,7 @@ using Zeddebuli;
 
 namespace Tests
 {
-    /// <summary>The waybill jobs of 001_Faqtura: ClassW and the global WayBills proxy, against the stand-in.</summary>
+    /// <summary>The waybill jobs of Faqtura: ClassW and the global WayBills proxy, against the stand-in.</summary>
     public class FaqturaWayBillsTests
     {
         ClassW w;

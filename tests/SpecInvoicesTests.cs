@@ -7,7 +7,7 @@ using SpecInvoicesWeb;
 
 namespace Tests
 {
-    /// <summary>The jobs of 002_SpecInvoicesWeb: the SpecInvoicesService proxy, against the stand-in.</summary>
+    /// <summary>The jobs of SpecInvoicesWeb: the SpecInvoicesService proxy, against the stand-in.</summary>
     public class SpecInvoicesTests
     {
         static readonly DateTime Start = DateTime.Today.AddYears(-1), End = DateTime.Today.AddDays(2);

@@ -6,7 +6,7 @@ using Zeddebuli;
 
 namespace Tests
 {
-    /// <summary>The jobs of 003_Zeddebuli: Class1 over Zeddebuli.WayBills, against the stand-in.</summary>
+    /// <summary>The jobs of Zeddebuli: Class1 over Zeddebuli.WayBills, against the stand-in.</summary>
     public class ZeddebuliTests
     {
         Class1 c;
