@@ -31,8 +31,7 @@ namespace Zeddebuli
 		/// </summary>
 		public string	Test_what_is_my_ip()
 		{
-			string s1 = ntServer.what_is_my_ip();
-			return s1;
+			return ntServer.what_is_my_ip();
 		}
 
 		//	Работа с сервисными пользователями
@@ -45,8 +44,7 @@ namespace Zeddebuli
 									string sp )
 		{
 			
-			bool s1 = ntServer.create_service_user( user_name, user_password, ip, name, su, sp );
-			return s1;
+			return ntServer.create_service_user( user_name, user_password, ip, name, su, sp );
 		}
 		//	редактирование данных сервисного пользователя
 		public bool Test_update_service_user( string user_name,
@@ -57,16 +55,14 @@ namespace Zeddebuli
 									string sp )
 		{
 			
-			bool s1 = ntServer.update_service_user( user_name, user_password, ip, name, su, sp );
-			return s1;
+			return ntServer.update_service_user( user_name, user_password, ip, name, su, sp );
 		}
 		//	вернуть список сервисных пользователей ( только для суперпользователя )
 		public XmlNode Test_get_service_users( string user_name,
 									string user_password )
 		{
 			
-			XmlNode s1 = ntServer.get_service_users( user_name, user_password );
-			return s1;
+			return ntServer.get_service_users( user_name, user_password );
 		}
 		//	проверка пользователя
 		public bool Test_chek_service_user( string su,
@@ -77,8 +73,7 @@ namespace Zeddebuli
 			
 			// un_id and s_user_id are forwarded by ref, so whatever the service writes into them
 			// is what the caller's variables hold after the call.
-			bool s1 = ntServer.chek_service_user( su, sp, ref un_id, ref s_user_id );
-			return s1;
+			return ntServer.chek_service_user( su, sp, ref un_id, ref s_user_id );
 		}
 		//	Работа с накладными
 		//	получить список акцизных кодов
@@ -86,46 +81,40 @@ namespace Zeddebuli
 										string sp,
 										string s_text)
 		{
-			XmlNode s1 = ntServer.get_akciz_codes( su, sp, s_text);
-			return s1;
+			return ntServer.get_akciz_codes( su, sp, s_text);
 		}
 		//	Получить список типов накладных
 		public XmlNode Test_get_waybill_types(string su,
 											string sp)
 		{
-			XmlNode s1 = ntServer.get_waybill_types( su, sp);
-			return s1;
+			return ntServer.get_waybill_types( su, sp);
 		}
 		//	Получить единицы измерения
 		//	Получить единицы измерения
 		public XmlNode Test_get_waybill_units(string su, 
 											string sp)
 		{
-			XmlNode s1 = ntServer.get_waybill_units(su, sp);
-			return s1;
+			return ntServer.get_waybill_units(su, sp);
 		}
 		//	Получить список типов перевозки
 		public XmlNode Test_get_trans_types(	string su,
 												string sp)
 		{
-			XmlNode s1 = ntServer.get_trans_types( su, sp);
-			return s1;
+			return ntServer.get_trans_types( su, sp);
 		}
 		//	Сохранить накладную
 		public XmlNode Test_save_waybill(	string su, 
 											string sp, 
 											XmlNode WayBill)
 		{
-			XmlNode s1 = ntServer.save_waybill(su, sp, WayBill);
-			return s1;
+			return ntServer.save_waybill(su, sp, WayBill);
 		}
 		//	Получить данные накладноой
 		public XmlNode Test_get_waybill(	string su, 
 											string sp, 
 											int waybill_id)
 		{
-			XmlNode s1 = ntServer.get_waybill(su, sp, waybill_id);
-			return s1;
+			return ntServer.get_waybill(su, sp, waybill_id);
 		}
 		//	Получить список накладных
 		public XmlNode Test_get_waybills( string su, string sp,
@@ -151,7 +140,7 @@ namespace Zeddebuli
 			// begin_date_s with begin_date_e, still compiles and silently inverts a range, so keep
 			// this order identical to the proxy's parameter list. Null filters are passed through
 			// as null, with no defaults applied here.
-			XmlNode s1 = ntServer.get_waybills(  su, sp, 
+			return ntServer.get_waybills(  su, sp, 
 												itypes, 
 												buyer_tin, 
 												statuses, 
@@ -169,7 +158,6 @@ namespace Zeddebuli
 												close_date_e, 
 												s_user_ids, 
 												comment);
-			return s1;
 		}
 		//	Получить список накладных покупателя
 		public XmlNode Test_get_bueyr_waybills(	string su, string sp,
@@ -193,7 +181,7 @@ namespace Zeddebuli
 		{
 			// The argument order is the same as in the list call above it. Change both calls
 			// together when the proxy signature changes.
-			XmlNode s1 = ntServer.get_buyer_waybills(  su, sp, 
+			return ntServer.get_buyer_waybills(  su, sp, 
 												itypes, 
 												buyer_tin, 
 												statuses, 
@@ -211,7 +199,6 @@ namespace Zeddebuli
 												close_date_e, 
 												s_user_ids, 
 												comment);
-			return s1;
 		}
 		//	Отгрузить накладную
 		//	Отгрузить накладную
@@ -221,8 +208,7 @@ namespace Zeddebuli
 									string sp,
 									int waybill_id)
 		{
-			string s1 = ntServer.send_waybill(su, sp, waybill_id);
-			return s1;
+			return ntServer.send_waybill(su, sp, waybill_id);
 		}
 		//	Отгрузить накладную ( с указанием даты отгрузки - все остается как и в "Отгрузить накладную", только отгрузка происходит в указанную дату ) 
 		public string Test_send_waybill_vd(
@@ -232,8 +218,7 @@ namespace Zeddebuli
 										   DateTime begin_date,
 										   int waybill_id)
 		{
-			string s1 = ntServer.send_waybil_vd(su, sp, begin_date, waybill_id);
-			return s1;
+			return ntServer.send_waybil_vd(su, sp, begin_date, waybill_id);
 		}
 		//	Закрыть накладную
 		//	Закрыть накладную
@@ -241,16 +226,14 @@ namespace Zeddebuli
 										string sp,
 										int waybill_id)
 		{
-			int s1 = ntServer.close_waybill(su, sp, waybill_id);
-			return s1;
+			return ntServer.close_waybill(su, sp, waybill_id);
 		}
 		//	Закрыть накладную Закрытие накладной ( с указанием даты закрытия - все остается как и в "Закрыть накладную" ) 
 		//	Закрыть накладную ( дополненная версия )
 		public int Test_close_waybill_vd(	string su, string sp, DateTime delivery_date,
 			int waybill_id)
 		{
-			int s1 = ntServer.close_waybill_vd(su, sp, delivery_date, waybill_id);
-			return s1;
+			return ntServer.close_waybill_vd(su, sp, delivery_date, waybill_id);
 		}
 		//	Удалить накладную
 		//	Удалить накладную
@@ -258,8 +241,7 @@ namespace Zeddebuli
 										string sp,
 										int waybill_id)
 		{
-			int s1 = ntServer.del_waybill(su, sp, waybill_id);
-			return s1;
+			return ntServer.del_waybill(su, sp, waybill_id);
 		}
 
 		//	Отказаться от накладной
@@ -268,8 +250,7 @@ namespace Zeddebuli
 										string sp,
 										int waybill_id)
 		{
-			int s1 = ntServer.ref_waybill(su, sp, waybill_id);
-			return s1;
+			return ntServer.ref_waybill(su, sp, waybill_id);
 		}
 		//	Сформировать счет-фактуру
 		//	Сформировать счет-фактуру
@@ -281,8 +262,7 @@ namespace Zeddebuli
 		{
 			// in_inv_id goes in by value and out_inv_id by ref, so only out_inv_id can carry an id
 			// back to the caller.
-			int s1 = ntServer.save_invoice (su, sp, waybill_id, in_inv_id, ref out_inv_id);
-			return s1;
+			return ntServer.save_invoice (su, sp, waybill_id, in_inv_id, ref out_inv_id);
 		}
 		//	Работа с шаблонами накладных
 		//	Сохранить шаблон накладной
@@ -292,8 +272,7 @@ namespace Zeddebuli
 												string v_name,
 												XmlNode waybill)
 		{
-			int s1 = ntServer.save_waybill_tamplate(su, sp, v_name, waybill);
-			return s1;
+			return ntServer.save_waybill_tamplate(su, sp, v_name, waybill);
 		}
 
 		//	Получить список шаблонов накладныъх
@@ -302,8 +281,7 @@ namespace Zeddebuli
 											string sp,
 											ref XmlNode waybill_templates)
 		{
-			int s1 = ntServer.get_waybill_tamplates(su, sp, ref waybill_templates);
-			return s1;
+			return ntServer.get_waybill_tamplates(su, sp, ref waybill_templates);
 		}
 		//	Получить данные шаблона накладной
 		public int Test_get_waybill_template(
@@ -312,8 +290,7 @@ namespace Zeddebuli
 											int id,
 											ref XmlNode waybill_template)
 		{
-			int s1 = ntServer.get_waybill_tamplate(su, sp, id, ref waybill_template);
-			return s1;
+			return ntServer.get_waybill_tamplate(su, sp, id, ref waybill_template);
 		}
 		//	Удалить шаблон накладной
 		public int Test_delete_waybill_template(
@@ -321,8 +298,7 @@ namespace Zeddebuli
 											string sp,
 											int id)
 		{
-			int s1 = ntServer.delete_waybill_tamplate(su, sp, id);
-			return s1;
+			return ntServer.delete_waybill_tamplate(su, sp, id);
 		}
 		//	Работа с шаблонами штрих - кодов
 		//	Сохранить штрих-код
@@ -335,8 +311,7 @@ namespace Zeddebuli
 											string unit_txt,
 											int a_id)
 		{
-			int s1 = ntServer.save_bar_code( su, sp, bar_code, goods_name, unit_id, unit_txt, a_id);
-			return s1;
+			return ntServer.save_bar_code( su, sp, bar_code, goods_name, unit_id, unit_txt, a_id);
 		}
 		//	Удалить штрих-код
 		public int Test_delete_bar_code(
@@ -344,8 +319,7 @@ namespace Zeddebuli
 											string sp,
 											string bar_code)
 		{
-			int s1 = ntServer.delete_bar_code( su, sp, bar_code);
-			return s1;
+			return ntServer.delete_bar_code( su, sp, bar_code);
 		}
 		//	Получить штрих-код/коды
 		public int Test_get_bar_codes(
@@ -354,8 +328,7 @@ namespace Zeddebuli
 											string bar_code,
 											ref XmlNode bar_codes)
 		{
-			int s1 = ntServer.get_bar_codes( su, sp, bar_code, ref bar_codes);
-			return s1;
+			return ntServer.get_bar_codes( su, sp, bar_code, ref bar_codes);
 		}
 		//	Работа с гос.номерами авто
 		//	Сохранить гос.номер авто
@@ -364,8 +337,7 @@ namespace Zeddebuli
 											string sp,
 											string car_number)
 		{
-			int s1 = ntServer.save_car_numbers( su, sp, car_number);
-			return s1;
+			return ntServer.save_car_numbers( su, sp, car_number);
 		}
 		//	Удалить гос.номер авто
 		public int Test_delete_car_numbers(
@@ -373,8 +345,7 @@ namespace Zeddebuli
 											string sp,
 											string car_number)
 		{
-			int s1 = ntServer.delete_car_numbers( su, sp, car_number);
-			return s1;
+			return ntServer.delete_car_numbers( su, sp, car_number);
 		}
 		//	Получить гос.номер авто
 		public int Test_get_car_numbers(
@@ -382,8 +353,7 @@ namespace Zeddebuli
 											string sp,
 											ref XmlNode car_number)
 		{
-			int s1 = ntServer.get_car_numbers( su, sp, ref car_number);
-			return s1;
+			return ntServer.get_car_numbers( su, sp, ref car_number);
 		}
 			
 		//	дополнительные функции
@@ -393,8 +363,7 @@ namespace Zeddebuli
 											string sp,
 											string tin)
 		{
-			string s1 = ntServer.get_name_from_tin( su, sp, tin);
-			return s1;
+			return ntServer.get_name_from_tin( su, sp, tin);
 		}
 
 		public XmlNode Test_get_error_codes( string su, string sp )
